@@ -15,6 +15,7 @@ public class Example
 		chartBoost.Start();
 		heyZap.Start();
 		callLeadbolt.Start();
+		leadbolt.Start();
 		string line;
 		while ((line = Console.ReadLine()) != null) {
 			AndroidJavaObject.Answers["isInterstitialLoaded"] = line.Contains("loaded");
